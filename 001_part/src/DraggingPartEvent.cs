@@ -3,6 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Raised through EventManager while a part of the given type is being dragged.
 /// </summary>
-public struct DraggingPartEvent: EventManager.Event {
-  public DraggingPartEvent(BasePart.PartType partType, Vector3 position) {}
+public partial struct DraggingPartEvent: EventManager.Event {
+  public BasePart.PartType PartType;
+  public Vector3 Position;
 }

@@ -11,11 +11,11 @@ public class ErrorPopup : MonoBehaviour {
     }
 
     /// <summary>
-    /// Fires an ErrorEvent carrying the text of this object's TextMesh.
+    /// Fires an ErrorEvent carrying the text of PopupText's TextMesh.
     /// </summary>
     public void DismissDialog()
     {
-        EventManager.Fire<ErrorEvent>(new ErrorEvent(GetComponent<TextMesh>().text));
+        EventManager.Fire<ErrorEvent>(new ErrorEvent(PopupText.GetComponent<TextMesh>().text));
     }
 
 }

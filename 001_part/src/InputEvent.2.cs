@@ -2,16 +2,6 @@ using UnityEngine;
 
 public partial struct InputEvent
 {
-	/// <summary>
-	/// The kind of mouse action that raised this event.
-	/// </summary>
-	public enum EventType
-	{
-		MouseDown,
-		MouseUp,
-		MouseMove
-	}
-	
 	public InputEvent(EventType type, Vector3 position)
 	{
 		this.type = type;

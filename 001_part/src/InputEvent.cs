@@ -4,14 +4,20 @@ using UnityEngine;
 /// <summary>
 /// Value type, so each raise hands listeners their own copy of this input report.
 /// </summary>
-public struct InputEvent {
+public partial struct InputEvent {
   public enum EventType {
     DragStart, Drag, DragEnd,
     Tap, Press,
     AxisD,
-    Key
+    Key,
+	/// <summary>
+	/// The kind of mouse action that raised this event.
+	/// </summary>
+		MouseDown,
+		MouseUp,
+		MouseMove
   }
 
-  public InputEvent(EventType type, Vector3 position) {
-  }
+  public EventType type;
+  public Vector3 position;
 }

@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public struct ScoreChanged: EventManager.Event {
+public partial struct ScoreChanged: EventManager.Event {
   /// <summary>
   /// The position says where the floating score label should appear.
   /// </summary>
-  public ScoreChanged(Vector3 scoreFloaterPosition) {}
+  public Vector3 ScoreFloaterPosition;
 }
