@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class BasePart : MonoBehaviour {
+	public enum PartType {
+		Pig,
+		Crate
+	}
+}

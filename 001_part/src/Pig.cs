@@ -1,0 +1,3 @@
+public class Pig : BasePart {
+	public void OnReachGoal() {}
+}
