@@ -5,17 +5,17 @@ using UnityEngine;
 /// Value type, so each raise hands listeners their own copy of this input report.
 /// </summary>
 public partial struct InputEvent {
+  /// <summary>
+  /// The kind of mouse action that raised this event.
+  /// </summary>
   public enum EventType {
     DragStart, Drag, DragEnd,
     Tap, Press,
     AxisD,
     Key,
-	/// <summary>
-	/// The kind of mouse action that raised this event.
-	/// </summary>
-		MouseDown,
-		MouseUp,
-		MouseMove
+    MouseDown,
+    MouseUp,
+    MouseMove
   }
 
   public EventType type;
